@@ -9,6 +9,8 @@ namespace TabControlImageBrush
    /// </summary>
    public partial class MainWindow : Window
    {
+      private int tabCount;
+
       public MainWindow()
       {
          InitializeComponent();
@@ -16,9 +18,9 @@ namespace TabControlImageBrush
 
       private void Button_Click(object sender, RoutedEventArgs e)
       {
-         // Every tab gets the same header "Tab 1", so repeated clicks add tabs with identical
-         // titles; AllowClosing lets the user close each one.
-         TabItemEx tab = new TabItemEx() { Header = "Tab 1", AllowClosing = true };
+         // Tabs are numbered in the order they are added and no number is given twice, so no two have
+         // identical titles; AllowClosing lets the user close each one.
+         TabItemEx tab = new TabItemEx() { Header = "Tab " + ++tabCount, AllowClosing = true };
          xamTabControl1.Items.Add(tab);
       }
    }
